@@ -34,6 +34,15 @@ namespace ZPODDApp
     }
 
     [StructLayout(LayoutKind.Sequential)]
+    internal struct SMALL_RECT
+    {
+        public short Left;
+        public short Top;
+        public short Right;
+        public short Bottom;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
     internal struct CONSOLE_SCREEN_BUFFER_INFO
     {
         public COORD dwSize;
