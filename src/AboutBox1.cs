@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,7 +12,6 @@ namespace ZPODDApp
         private Label versionLabel;
         private Label copyrightLabel;
         private Button okButton;
-        private IContainer components = null;
 
         public AboutBox1()
         {
@@ -22,13 +20,6 @@ namespace ZPODDApp
             this.productLabel.Text = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
             this.versionLabel.Text = "Version " + assembly.GetName().Version;
             this.copyrightLabel.Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-                this.components.Dispose();
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

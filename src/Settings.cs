@@ -13,7 +13,6 @@ namespace ZPODDApp
         private NumericUpDown numericUpDown1;
         private Button okButton;
         private Button cancelButton;
-        private IContainer components = null;
 
         public Settings()
         {
@@ -35,13 +34,6 @@ namespace ZPODDApp
         {
             Define.INTERVAL = (int)this.numericUpDown1.Value;
             Define.aTimer.Interval = Define.INTERVAL;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-                this.components.Dispose();
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
