@@ -47,7 +47,7 @@ namespace ZPODDApp
     {
         public COORD dwSize;
         public COORD dwCursorPosition;
-        public Int32 wAttributes;
+        public short wAttributes;
         public SMALL_RECT srWindow;
         public COORD dwMaximumWindowSize;
     }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -67,6 +68,13 @@ namespace ZPODDApp.Tests
                 Thread.Sleep(100);
             Assert.Equal(new[] { "Capable", "Supported", "D3 Cold", "No Media", "Closed" }, Statuses(form));
             Assert.Equal("Off", form.listView2.Items[0].Text);
+        }
+
+        [Fact]
+        public void ConsoleScreenBufferInfoHasTheNativeSize()
+        {
+            // COORD, COORD, WORD, SMALL_RECT, COORD: 22 bytes on the native side.
+            Assert.Equal(22, Marshal.SizeOf(typeof(ZPODD).Assembly.GetType("ZPODDApp.CONSOLE_SCREEN_BUFFER_INFO")));
         }
 
         [Fact]
