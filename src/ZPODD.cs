@@ -108,7 +108,8 @@ namespace ZPODDApp
             {
                 // Return code 0 means the driver connected. Codes 1 and 2 show a message and
                 // dispose the form. Any exception is shown as text and the form stays open.
-                if (Program.ConnectToZPODDDriver(ref Define.port) == 0)
+                int result = Program.ConnectToZPODDDriver(ref Define.port);
+                if (result == 0)
                 {
                     // Shows one reading right away, so the list is filled before the first timer
                     // tick.
@@ -119,12 +120,12 @@ namespace ZPODDApp
                     
                     Define.aTimer.Elapsed += new System.Timers.ElapsedEventHandler(Define.OnTimerEvent);
                 }
-                else if (Program.ConnectToZPODDDriver(ref Define.port) == 1)
+                else if (result == 1)
                 {
                     MessageBox.Show("Unable to get handler for driver");
                     this.Dispose();
                 }
-                else if (Program.ConnectToZPODDDriver(ref Define.port) == 2)
+                else if (result == 2)
                 {
                     MessageBox.Show("No Zero Power ODD or Intel RST driver found");
                     this.Dispose();
