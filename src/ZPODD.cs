@@ -252,6 +252,7 @@ namespace ZPODDApp
         {
             AboutBox1 aboutBox1 = new AboutBox1();
             aboutBox1.ShowDialog((IWin32Window)this);
+            aboutBox1.Dispose();
         }
 
         /// <summary>
