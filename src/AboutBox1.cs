@@ -46,10 +46,10 @@ namespace ZPODDApp
             this.okButton.Text = "OK";
             this.AcceptButton = this.okButton;
             this.ClientSize = new System.Drawing.Size(264, 125);
-            this.Controls.Add((Control)this.productLabel);
-            this.Controls.Add((Control)this.versionLabel);
-            this.Controls.Add((Control)this.copyrightLabel);
-            this.Controls.Add((Control)this.okButton);
+            this.Controls.Add(this.productLabel);
+            this.Controls.Add(this.versionLabel);
+            this.Controls.Add(this.copyrightLabel);
+            this.Controls.Add(this.okButton);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace ZPODDApp
@@ -42,7 +41,7 @@ namespace ZPODDApp
             this.numericUpDown1 = new NumericUpDown();
             this.okButton = new Button();
             this.cancelButton = new Button();
-            ((ISupportInitialize)this.numericUpDown1).BeginInit();
+            this.numericUpDown1.BeginInit();
             this.SuspendLayout();
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(12, 16);
@@ -71,17 +70,17 @@ namespace ZPODDApp
             this.AcceptButton = this.okButton;
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(244, 85);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.numericUpDown1);
-            this.Controls.Add((Control)this.okButton);
-            this.Controls.Add((Control)this.cancelButton);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.numericUpDown1);
+            this.Controls.Add(this.okButton);
+            this.Controls.Add(this.cancelButton);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Settings";
             this.ShowInTaskbar = false;
             this.Text = "Settings";
-            ((ISupportInitialize)this.numericUpDown1).EndInit();
+            this.numericUpDown1.EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using ZPODDApp.Properties;
@@ -237,7 +236,7 @@ namespace ZPODDApp
         private void settingsToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             this.SettingsTemp.StartPosition = FormStartPosition.CenterParent;
-            this.SettingsTemp.ShowDialog((IWin32Window)this);
+            this.SettingsTemp.ShowDialog(this);
         }
 
         private void menuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
@@ -251,7 +250,7 @@ namespace ZPODDApp
         private void aboutZPODDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBox1 aboutBox1 = new AboutBox1();
-            aboutBox1.ShowDialog((IWin32Window)this);
+            aboutBox1.ShowDialog(this);
             aboutBox1.Dispose();
         }
 
@@ -272,7 +271,7 @@ namespace ZPODDApp
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // File.Create replaces any existing file with the chosen name.
-                    Define.writer = new StreamWriter((Stream)File.Create(saveFileDialog.FileName));
+                    Define.writer = new StreamWriter(File.Create(saveFileDialog.FileName));
                     Program.MakeLogFlag = true;
                     // A column header is written once at the top of each new log.
                     Define.writer.WriteLine("TIME              FEATURES              STATUS\r\n\r\n");
@@ -313,7 +312,7 @@ namespace ZPODDApp
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             ListViewItem listViewItem1 = new ListViewItem("");
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZPODD));
             panel1 = new Panel();
@@ -350,22 +349,22 @@ namespace ZPODDApp
             this.SuspendLayout();
             this.panel1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.panel1.BackColor = System.Drawing.Color.FromArgb(28, 109, 175);
-            this.panel1.Controls.Add((Control)this.panel3);
-            this.panel1.Controls.Add((Control)this.panel2);
+            this.panel1.Controls.Add(this.panel3);
+            this.panel1.Controls.Add(this.panel2);
             this.panel1.Location = new System.Drawing.Point(0, 24);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(705, 62);
             this.panel1.TabIndex = 5;
             
             this.panel3.BackColor = System.Drawing.Color.Transparent;
-            this.panel3.BackgroundImage = (Image)Resources.test_3;
+            this.panel3.BackgroundImage = Resources.test_3;
             this.panel3.Location = new System.Drawing.Point(13, 19);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(272, 26);
             this.panel3.TabIndex = 3;            
             
             this.panel2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.panel2.BackgroundImage = (Image)Resources.Zero_power_banner1;
+            this.panel2.BackgroundImage = Resources.Zero_power_banner1;
             this.panel2.Location = new System.Drawing.Point(51, -1);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(648, 62);
@@ -384,8 +383,8 @@ namespace ZPODDApp
             this.menuStrip1.ItemClicked += new ToolStripItemClickedEventHandler(this.menuStrip1_ItemClicked);
             this.fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[2]
       {
-         (ToolStripItem) this.logToFileToolStripMenuItem,
-         (ToolStripItem) this.exitToolStripMenuItem
+         this.logToFileToolStripMenuItem,
+         this.exitToolStripMenuItem
       });
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
@@ -405,7 +404,7 @@ namespace ZPODDApp
             this.optionsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[1]
 
       {
-         (ToolStripItem) this.settingsToolStripMenuItem
+         this.settingsToolStripMenuItem
       });
             this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
             this.optionsToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
@@ -419,7 +418,7 @@ namespace ZPODDApp
             this.aboutToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[1]
 
       {
-         (ToolStripItem) this.aboutZPODDToolStripMenuItem
+         this.aboutZPODDToolStripMenuItem
       });
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
@@ -448,14 +447,14 @@ namespace ZPODDApp
             this.notifyIcon1.Visible = true;
             this.panel12.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.panel12.BorderStyle = BorderStyle.FixedSingle;
-            this.panel12.Controls.Add((Control)this.panel13);
-            this.panel12.Controls.Add((Control)this.listView2);
+            this.panel12.Controls.Add(this.panel13);
+            this.panel12.Controls.Add(this.listView2);
             this.panel12.Location = new System.Drawing.Point(124, 332);
             this.panel12.Name = "panel12";
             this.panel12.Size = new System.Drawing.Size(571, 42);
             this.panel12.TabIndex = 12;
             this.panel12.Paint += new PaintEventHandler(this.panel12_Paint);
-            this.panel13.BackgroundImage = (Image)Resources.error;
+            this.panel13.BackgroundImage = Resources.error;
             this.panel13.Location = new System.Drawing.Point(4, 3);
             this.panel13.Name = "panel13";
             this.panel13.Size = new System.Drawing.Size(22, 21);
@@ -490,40 +489,40 @@ namespace ZPODDApp
             this.label1.TabIndex = 13;
             this.label1.Text = "© Intel Corporation";
             this.panel8.Anchor = AnchorStyles.Bottom;
-            this.panel8.BackgroundImage = (Image)Resources.footer;
+            this.panel8.BackgroundImage = Resources.footer;
             this.panel8.Location = new System.Drawing.Point(26, 465);
             this.panel8.Name = "panel8";
             this.panel8.Size = new System.Drawing.Size(640, 14);
             this.panel8.TabIndex = 10;
             this.panel11.BackColor = System.Drawing.Color.FromArgb(184, 216, 246);
-            this.panel11.BackgroundImage = (Image)Resources.Icon_2;
+            this.panel11.BackgroundImage = Resources.Icon_2;
             this.panel11.Location = new System.Drawing.Point(29, 166);
             this.panel11.Name = "panel11";
             this.panel11.Size = new System.Drawing.Size(45, 44);
             this.panel11.TabIndex = 8;
             this.panel6.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.panel6.BackgroundImage = (Image)Resources.alpjha;
+            this.panel6.BackgroundImage = Resources.alpjha;
             this.panel6.Location = new System.Drawing.Point(449, 238);
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(246, 227);
             this.panel6.TabIndex = 3;
             this.panel4.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.panel4.BackColor = System.Drawing.Color.FromArgb(184, 216, 246);
-            this.panel4.BackgroundImage = (Image)Resources.right;
-            this.panel4.Controls.Add((Control)this.panel10);
-            this.panel4.Controls.Add((Control)this.panel9);
+            this.panel4.BackgroundImage = Resources.right;
+            this.panel4.Controls.Add(this.panel10);
+            this.panel4.Controls.Add(this.panel9);
             this.panel4.Location = new System.Drawing.Point(0, 86);
             this.panel4.Name = "panel4";
             this.panel4.Size = new System.Drawing.Size(121, 379);
             this.panel4.TabIndex = 2;
-            this.panel10.BackgroundImage = (Image)Resources.icon_1;
+            this.panel10.BackgroundImage = Resources.icon_1;
             this.panel10.Location = new System.Drawing.Point(28, 5);
             this.panel10.Name = "panel10";
             this.panel10.Size = new System.Drawing.Size(44, 55);
             this.panel10.TabIndex = 8;
             this.panel9.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.panel9.BackColor = System.Drawing.Color.FromArgb(184, 216, 246);
-            this.panel9.BackgroundImage = (Image)Resources.right_btm;
+            this.panel9.BackgroundImage = Resources.right_btm;
             this.panel9.Location = new System.Drawing.Point(-1, 145);
             this.panel9.Name = "panel9";
             this.panel9.Size = new System.Drawing.Size(121, 234);
@@ -532,16 +531,16 @@ namespace ZPODDApp
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(232, 232, 232);
             this.ClientSize = new System.Drawing.Size(695, 477);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.panel8);
-            this.Controls.Add((Control)this.panel12);
-            this.Controls.Add((Control)this.listView1);
-            this.Controls.Add((Control)this.panel11);
-            this.Controls.Add((Control)this.panel7);
-            this.Controls.Add((Control)this.panel1);
-            this.Controls.Add((Control)this.panel6);
-            this.Controls.Add((Control)this.panel4);
-            this.Controls.Add((Control)this.menuStrip1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.panel8);
+            this.Controls.Add(this.panel12);
+            this.Controls.Add(this.listView1);
+            this.Controls.Add(this.panel11);
+            this.Controls.Add(this.panel7);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.panel6);
+            this.Controls.Add(this.panel4);
+            this.Controls.Add(this.menuStrip1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
             this.MaximizeBox = false;
