@@ -142,93 +142,83 @@ namespace ZPODDApp
         /// </summary>
         public void OnResize(object sender, EventArgs ee)
         {
-            int num1 = this.listView1.Size.Width;
-            int num2 = num1 / 2;
-            this.FeaturesHeader.Width = num2 - 2;
-            this.StatusHeader.Width = num2 - 2;
+            int halfWidth = this.listView1.Size.Width / 2;
+            this.FeaturesHeader.Width = halfWidth - 2;
+            this.StatusHeader.Width = halfWidth - 2;
             this.MessageHeader.Width = this.listView2.Size.Width - 4;
         }
 
         public void ListViewAddItems()
         {
-            this.Size.Height.ToString();
-            this.Size.Width.ToString();
             Control.CheckForIllegalCrossThreadCalls = false;
-            int num1 = 0;
+            int index = 0;
             System.Drawing.Color color = System.Drawing.Color.FromArgb(240, 240, 240);
-            int num2 = this.listView1.Size.Width;
-            int num3 = num2 / 2;
+            int halfWidth = this.listView1.Size.Width / 2;
             this.listView1.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             this.FeaturesHeader = new ColumnHeader();
             this.FeaturesHeader.Text = "FEATURES";
-            this.FeaturesHeader.Width = num3 - 2;
+            this.FeaturesHeader.Width = halfWidth - 2;
             this.listView1.Columns.Add(this.FeaturesHeader);
             this.StatusHeader = new ColumnHeader();
             this.StatusHeader.Text = "STATUS";
-            this.StatusHeader.Width = num3 - 2;
+            this.StatusHeader.Width = halfWidth - 2;
             this.listView1.Columns.Add(this.StatusHeader);
             // The spacer rows fix each feature's index: Drive State 1, Platform Support 3, Power
             // State 5, Media Status 7, Tray Status 9. Adding or removing a row shifts these
             // indices. Only the first three feature rows are also kept in fields.
-            ListViewItem listViewItem1 = new ListViewItem(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem1
+                new ListViewItem(" ")
             });
             this.item1 = new ListViewItem("Drive State");
             this.item1.SubItems.Add(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]{ item1 });
-            ListViewItem listViewItem2 = new ListViewItem(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem2
+                new ListViewItem(" ")
             });
             this.item2 = new ListViewItem("Platform Support");
             this.item2.SubItems.Add(" ");
             this.listView1.Items.AddRange(new ListViewItem[1] { item2 });
-            ListViewItem listViewItem3 = new ListViewItem(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem3
+                new ListViewItem(" ")
             });
             this.item3 = new ListViewItem("Power State");
             this.item3.SubItems.Add(" ");
             this.listView1.Items.AddRange(new ListViewItem[1] { item3 });
-            ListViewItem listViewItem4 = new ListViewItem(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem4
+                new ListViewItem(" ")
             });
-            ListViewItem listViewItem5 = new ListViewItem("Media Status");
-            listViewItem5.SubItems.Add(" ");
+            ListViewItem mediaStatusItem = new ListViewItem("Media Status");
+            mediaStatusItem.SubItems.Add(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem5
+                mediaStatusItem
             });
-            ListViewItem listViewItem6 = new ListViewItem(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem6
+                new ListViewItem(" ")
             });
-            ListViewItem listViewItem7 = new ListViewItem("Tray Status");
-            listViewItem7.SubItems.Add(" ");
+            ListViewItem trayStatusItem = new ListViewItem("Tray Status");
+            trayStatusItem.SubItems.Add(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem7
+                trayStatusItem
             });
-            ListViewItem listViewItem8 = new ListViewItem(" ");
             this.listView1.Items.AddRange(new ListViewItem[1]
             {
-                listViewItem8
+                new ListViewItem(" ")
             });
-            // num1 counts up from 0, so items at odd indices are shaded. These are the feature
+            // index counts up from 0, so items at odd indices are shaded. These are the feature
             // rows (1, 3, 5, 7, 9), and the blank spacer rows between them stay white.
-            foreach (ListViewItem listViewItem9 in this.listView1.Items)
+            foreach (ListViewItem item in this.listView1.Items)
             {
-                if (num1++ % 2 == 1)
+                if (index++ % 2 == 1)
                 {
-                    listViewItem9.BackColor = color;
-                    listViewItem9.UseItemStyleForSubItems = true;
+                    item.BackColor = color;
+                    item.UseItemStyleForSubItems = true;
                 }
             }
         }
