@@ -12,7 +12,7 @@ namespace ZPODDApp
         /// Created once with the form and reused on every Settings click, so the dialog keeps its
         /// state between openings.
         /// </summary>
-        public Settings SettingsTemp = new Settings();
+        public Settings SettingsDialog = new Settings();
         public ColumnHeader FeaturesHeader;
         public ColumnHeader StatusHeader;
         public ColumnHeader MessageHeader;
@@ -22,8 +22,8 @@ namespace ZPODDApp
         public ListViewItem item4;
         public ListViewItem item5;
         public ListViewItem MsgItem;
-        public int Height;
-        public int Width;
+        public int InitialHeight;
+        public int InitialWidth;
         private Panel panel6;
         private Panel panel1;
         private Panel panel2;
@@ -91,8 +91,8 @@ namespace ZPODDApp
 
         private void ZPODD_Load(object sender, EventArgs e)
         {
-            Height = Size.Height;
-            Width = Size.Width;
+            InitialHeight = Size.Height;
+            InitialWidth = Size.Width;
             listView2.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
             MessageHeader = new ColumnHeader();
             MessageHeader.Text = "MESSAGE";
@@ -140,7 +140,7 @@ namespace ZPODDApp
         /// Splits listView1 evenly between its two columns, less 2 pixels each. For example, a
         /// width of 568 gives 284 per half, so each column is 282.
         /// </summary>
-        public void OnResize(object sender, EventArgs ee)
+        public void OnResize(object sender, EventArgs e)
         {
             int halfWidth = this.listView1.Size.Width / 2;
             this.FeaturesHeader.Width = halfWidth - 2;
@@ -225,8 +225,8 @@ namespace ZPODDApp
 
         private void settingsToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            this.SettingsTemp.StartPosition = FormStartPosition.CenterParent;
-            this.SettingsTemp.ShowDialog(this);
+            this.SettingsDialog.StartPosition = FormStartPosition.CenterParent;
+            this.SettingsDialog.ShowDialog(this);
         }
 
         private void menuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

@@ -101,7 +101,7 @@ namespace ZPODDApp.Tests
         public void SettingsOkSetsTheIntervalCancelKeepsItAndClosingSavesIt()
         {
             ZPODD form = StartForm();
-            Settings settings = form.SettingsTemp;
+            Settings settings = form.SettingsDialog;
             NumericUpDown interval = (NumericUpDown)settings.Controls["numericUpDown1"];
             settings.Show();
             interval.Value = 4000;
